@@ -4,6 +4,7 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using System.Threading.Tasks;
 using System.Net;
+using System.Configuration;
 
 namespace CowinSlotFinder
 {
@@ -85,14 +86,14 @@ namespace CowinSlotFinder
             {
                 HttpClient client = new HttpClient();
                 string pin = txt_pin.Text;
-                HttpResponseMessage response1 = await client.GetAsync("https://cdn-api.co-vin.in/api/v2/appointment/sessions/public/findByPin?pincode=" + pin + "&date=" + date);
+                HttpResponseMessage response1 = await client.GetAsync(ConfigurationManager.AppSettings["ApiBaseUrl"] + "/api/v2/appointment/sessions/public/findByPin?pincode=" + pin + "&date=" + date);
                 // Any status other than 200 gives the fixed error text, and the body is not read.
                 if (response1.StatusCode == HttpStatusCode.OK)
                 {
                     string output = "";
                     // A second request fetches the body. Its result can differ from the one whose
                     // status was checked.
-                    string response = await client.GetStringAsync("https://cdn-api.co-vin.in/api/v2/appointment/sessions/public/findByPin?pincode=" + pin + "&date=" + date);
+                    string response = await client.GetStringAsync(ConfigurationManager.AppSettings["ApiBaseUrl"] + "/api/v2/appointment/sessions/public/findByPin?pincode=" + pin + "&date=" + date);
                     Sessions ses = JsonConvert.DeserializeObject<Sessions>(response);
 
                     Sessions ListOfSessions = ses;
