@@ -5,12 +5,14 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Net;
 using System.Configuration;
+using System.Globalization;
 
 namespace CowinSlotFinder
 {
     public partial class Form1 : Form
     {
         public DateTime DateSelected { get; set; }
+        private static readonly HttpClient client = new HttpClient();
         public Form1()
         {
             InitializeComponent();
@@ -42,13 +44,13 @@ namespace CowinSlotFinder
             // The timer starts before the first fetch, so the interval counts from the click and
             // not from when the five requests finish.
             timer1.Enabled = true;
-            // The date goes into the query in the current culture's short date format. The five
-            // requests run one after another.
-            this.txt_response.Text = await GetData(this.DateSelected.ToShortDateString());
-            this.txt_response2.Text = await GetData(this.DateSelected.AddDays(1.00).ToShortDateString());
-            this.txt_response3.Text = await GetData(this.DateSelected.AddDays(2.00).ToShortDateString());
-            this.txt_response4.Text = await GetData(this.DateSelected.AddDays(3.00).ToShortDateString());
-            this.txt_response5.Text = await GetData(this.DateSelected.AddDays(4.00).ToShortDateString());
+            // The date goes into the query as dd-MM-yyyy, the API's form, whatever the culture. The
+            // five requests run one after another.
+            this.txt_response.Text = await GetData(this.DateSelected.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture));
+            this.txt_response2.Text = await GetData(this.DateSelected.AddDays(1.00).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture));
+            this.txt_response3.Text = await GetData(this.DateSelected.AddDays(2.00).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture));
+            this.txt_response4.Text = await GetData(this.DateSelected.AddDays(3.00).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture));
+            this.txt_response5.Text = await GetData(this.DateSelected.AddDays(4.00).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture));
             // The column headings change only after all five fetches have returned.
             SelectedDate.Text = this.DateSelected.ToShortDateString();
             SelectedDatePlus1.Text = this.DateSelected.AddDays(1.00).ToShortDateString();
@@ -69,11 +71,11 @@ namespace CowinSlotFinder
         /// </summary>
         private async void timer1_TickAsync(object sender, EventArgs e)
         {
-            this.txt_response.Text = await GetData(this.DateSelected.ToShortDateString());
-            this.txt_response2.Text = await GetData(this.DateSelected.AddDays(1.00).ToShortDateString());
-            this.txt_response3.Text = await GetData(this.DateSelected.AddDays(2.00).ToShortDateString());
-            this.txt_response4.Text = await GetData(this.DateSelected.AddDays(3.00).ToShortDateString());
-            this.txt_response5.Text = await GetData(this.DateSelected.AddDays(4.00).ToShortDateString());
+            this.txt_response.Text = await GetData(this.DateSelected.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture));
+            this.txt_response2.Text = await GetData(this.DateSelected.AddDays(1.00).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture));
+            this.txt_response3.Text = await GetData(this.DateSelected.AddDays(2.00).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture));
+            this.txt_response4.Text = await GetData(this.DateSelected.AddDays(3.00).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture));
+            this.txt_response5.Text = await GetData(this.DateSelected.AddDays(4.00).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture));
         }
 
         /// <summary>
@@ -84,7 +86,6 @@ namespace CowinSlotFinder
         {
             try
             {
-                HttpClient client = new HttpClient();
                 string pin = txt_pin.Text;
                 HttpResponseMessage response1 = await client.GetAsync(ConfigurationManager.AppSettings["ApiBaseUrl"] + "/api/v2/appointment/sessions/public/findByPin?pincode=" + pin + "&date=" + date);
                 // Any status other than 200 gives the fixed error text, and the body is not read.

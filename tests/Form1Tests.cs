@@ -103,6 +103,11 @@ namespace CowinSlotFinder.Tests
             form.Controls["dropDownMinutes"].Text = "20 minutes";
             Start("110001");
             Assert.Equal(900000, timer.Interval);
+
+            // The query date stays dd-MM-yyyy where the culture writes dates otherwise.
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Start("110001");
+            Assert.Contains("Center:Lady Hardinge Hospital" + nl + "Date:" + Day(0), Boxes[0]);
         }
 
         [Fact]
