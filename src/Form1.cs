@@ -97,8 +97,7 @@ namespace CowinSlotFinder
                     string response = await client.GetStringAsync(ConfigurationManager.AppSettings["ApiBaseUrl"] + "/api/v2/appointment/sessions/public/findByPin?pincode=" + pin + "&date=" + date);
                     Sessions ses = JsonConvert.DeserializeObject<Sessions>(response);
 
-                    Sessions ListOfSessions = ses;
-                    foreach (Session session in ListOfSessions.sessions)
+                    foreach (Session session in ses.sessions)
                     {
                         string center = "Center:" + session.name;
                         string dateOfVaccine = "Date:" + session.date;
