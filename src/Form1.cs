@@ -87,15 +87,15 @@ namespace CowinSlotFinder
             try
             {
                 string pin = txt_pin.Text;
-                HttpResponseMessage response1 = await client.GetAsync(ConfigurationManager.AppSettings["ApiBaseUrl"] + "/api/v2/appointment/sessions/public/findByPin?pincode=" + pin + "&date=" + date);
+                HttpResponseMessage response = await client.GetAsync(ConfigurationManager.AppSettings["ApiBaseUrl"] + "/api/v2/appointment/sessions/public/findByPin?pincode=" + pin + "&date=" + date);
                 // Any status other than 200 gives the fixed error text, and the body is not read.
-                if (response1.StatusCode == HttpStatusCode.OK)
+                if (response.StatusCode == HttpStatusCode.OK)
                 {
                     string output = "";
                     // A second request fetches the body. Its result can differ from the one whose
                     // status was checked.
-                    string response = await client.GetStringAsync(ConfigurationManager.AppSettings["ApiBaseUrl"] + "/api/v2/appointment/sessions/public/findByPin?pincode=" + pin + "&date=" + date);
-                    Sessions ses = JsonConvert.DeserializeObject<Sessions>(response);
+                    string json = await client.GetStringAsync(ConfigurationManager.AppSettings["ApiBaseUrl"] + "/api/v2/appointment/sessions/public/findByPin?pincode=" + pin + "&date=" + date);
+                    Sessions ses = JsonConvert.DeserializeObject<Sessions>(json);
 
                     foreach (Session session in ses.sessions)
                     {
